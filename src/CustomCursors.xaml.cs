@@ -15,9 +15,9 @@ namespace RalroBex.WebCam
             // Before layout, ActualWidth and ActualHeight are 0, so the top-left corner lands on
             // the point instead.
             double offsetX = this.ActualWidth / 2;
-            double offestY = this.ActualHeight / 2;
+            double offsetY = this.ActualHeight / 2;
             double positionX = position.X - offsetX;
-            double positionY = position.Y - offestY;
+            double positionY = position.Y - offsetY;
 
             // Only affects placement when the parent is a Canvas.
             Canvas.SetLeft(this, positionX);
